@@ -403,13 +403,11 @@ namespace AxCCubeX2
 
 		public virtual CCubeX2.ContourRect GetFrameRect(CCubeX2.TxContourFrame frame)
 		{
-			CCubeX2.ContourRect result = default(CCubeX2.ContourRect);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetFrameRect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetFrameRect(frame);
-			return result;
+			return ocx.GetFrameRect(frame);
 		}
 
 		/// <summary>
@@ -418,13 +416,11 @@ namespace AxCCubeX2
 		/// </summary>
 		public virtual CCubeX2.TxContourFrame GetPointedFrame(int x, int y)
 		{
-			CCubeX2.TxContourFrame result = default(CCubeX2.TxContourFrame);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPointedFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetPointedFrame(x, y);
-			return result;
+			return ocx.GetPointedFrame(x, y);
 		}
 
 		public virtual void UnBindMicrocube()
@@ -463,13 +459,11 @@ namespace AxCCubeX2
 		/// </summary>
 		public virtual CCubeX2.IGridCell GetGridCell(int col, int row)
 		{
-			CCubeX2.IGridCell result = default(CCubeX2.IGridCell);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetGridCell", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetGridCell(col, row);
-			return result;
+			return ocx.GetGridCell(col, row);
 		}
 
 		public virtual void PrintCube()
@@ -494,7 +488,6 @@ namespace AxCCubeX2
 
 		public virtual CCubeX2.IGridFact GetFactInCol()
 		{
-			CCubeX2.IGridFact result = default(CCubeX2.IGridFact);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetFactInCol", AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -502,30 +495,25 @@ namespace AxCCubeX2
 			// The parameterless overload passes -1 as the column, a value outside the range of
 			// real grid columns. What the control returns for it is decided by the control, not
 			// here.
-			result = ocx.GetFactInCol(-1);
-			return result;
+			return ocx.GetFactInCol(-1);
 		}
 
 		public virtual CCubeX2.IGridFact GetFactInCol(int col)
 		{
-			CCubeX2.IGridFact result = default(CCubeX2.IGridFact);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetFactInCol", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetFactInCol(col);
-			return result;
+			return ocx.GetFactInCol(col);
 		}
 
 		public virtual bool IsUpdating()
 		{
-			bool result = false;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("IsUpdating", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.IsUpdating();
-			return result;
+			return ocx.IsUpdating();
 		}
 
 		/// <summary>
@@ -552,37 +540,31 @@ namespace AxCCubeX2
 
 		public virtual CCubeX2.IViewCell GetViewCell(int col, int row)
 		{
-			CCubeX2.IViewCell result = default(CCubeX2.IViewCell);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetViewCell", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetViewCell(col, row);
-			return result;
+			return ocx.GetViewCell(col, row);
 		}
 
 		public virtual CCubeX2.IContourView CloneView(short hDepth, short vDepth)
 		{
-			CCubeX2.IContourView result = default(CCubeX2.IContourView);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("CloneView", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The two-argument overload always passes persistent = false. Only the three-argument
 			// form lets a caller ask for true.
-			result = ocx.CloneView(hDepth, vDepth, false);
-			return result;
+			return ocx.CloneView(hDepth, vDepth, false);
 		}
 
 		public virtual CCubeX2.IContourView CloneView(short hDepth, short vDepth, bool persistent)
 		{
-			CCubeX2.IContourView result = default(CCubeX2.IContourView);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("CloneView", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.CloneView(hDepth, vDepth, persistent);
-			return result;
+			return ocx.CloneView(hDepth, vDepth, persistent);
 		}
 
 		public virtual void CancelFactSorting()
@@ -1994,35 +1976,29 @@ namespace AxCCubeX2
 		/// </summary>
 		public virtual CCubeX2.IContourStyle GetBuiltinStyle(object index)
 		{
-			CCubeX2.IContourStyle result = default(CCubeX2.IContourStyle);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBuiltinStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetBuiltinStyle(index);
-			return result;
+			return ocx.GetBuiltinStyle(index);
 		}
 
 		public virtual CCubeX2.IContourStylesheet GetBuiltinStylesheet()
 		{
-			CCubeX2.IContourStylesheet result = default(CCubeX2.IContourStylesheet);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBuiltinStylesheet", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetBuiltinStylesheet();
-			return result;
+			return ocx.GetBuiltinStylesheet();
 		}
 
 		public virtual CCubeX2.IGridArea GetArea(int x, int y)
 		{
-			CCubeX2.IGridArea result = default(CCubeX2.IGridArea);
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetArea", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetArea(x, y);
-			return result;
+			return ocx.GetArea(x, y);
 		}
 
 		/// <summary>
