@@ -612,8 +612,8 @@ namespace AxCCubeX2
 			{
 				// Unlike other members, this getter never throws. It reads the control only when
 				// ocx exists and PropsValid() is true, and otherwise reports the AxHost base
-				// value. The cast to object forces a reference comparison against null.
-				return (object)ocx != null && PropsValid() ? GetColorFromOleColor(ocx.BackColor) : base.BackColor;
+				// value.
+				return ocx != null && PropsValid() ? GetColorFromOleColor(ocx.BackColor) : base.BackColor;
 			}
 			set
 			{
@@ -640,7 +640,7 @@ namespace AxCCubeX2
 			{
 				// Has the same fallback as BackColor: the base value is returned while the control
 				// is missing or its properties are not yet valid.
-				return (object)ocx != null && PropsValid() ? ocx.Enabled : base.Enabled;
+				return ocx != null && PropsValid() ? ocx.Enabled : base.Enabled;
 			}
 			set
 			{
