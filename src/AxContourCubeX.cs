@@ -1934,18 +1934,16 @@ namespace AxCCubeX2
 			// dimension. Calling ocx.SearchDimValue(null) directly would pass an explicit null,
 			// which is a different request. Keep the one-element array: the argument count must
 			// match the interop signature or Invoke throws TargetParameterCountException.
-			object[] array = new object[1]
+			object[] args = new object[1]
 			{
 				Type.Missing
 			};
-			object[] array2 = array;
-			Type typeFromHandle = typeof(CCubeX2.IContourGrid);
 			// GetMethod looks the method up by name alone. If the interop interface ever gains a
 			// second SearchDimValue overload, this throws AmbiguousMatchException. Exceptions
 			// raised by the control arrive wrapped in TargetInvocationException rather than as the
 			// original COM exception.
-			MethodInfo method = typeFromHandle.GetMethod("SearchDimValue");
-			method.Invoke(ocx, array2);
+			MethodInfo method = typeof(CCubeX2.IContourGrid).GetMethod("SearchDimValue");
+			method.Invoke(ocx, args);
 		}
 
 		public virtual void SearchDimValue(CCubeX2.IViewDim viewDim)
