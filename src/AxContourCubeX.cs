@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using CCubeX2;
-using AxCCubeX2;
 
 namespace AxCCubeX2
 {
